@@ -1,0 +1,45 @@
+using System;
+using System.Configuration;
+
+namespace IntegracaoDalralor
+{
+    public class SessaoService
+    {
+        public static bool EhAgendamento { get; set; }
+
+        public static string CaminhoAplicacao
+        {
+            get
+            {
+                return AppDomain.CurrentDomain.BaseDirectory;
+            }
+        }
+
+        public static string CaminhoAutenticador
+        {
+            get
+            {
+                string caminho = ConfigurationManager.AppSettings["CaminhoAutenticador"];
+
+                if (string.IsNullOrEmpty(caminho))
+                    caminho = "https://autenticador.example";
+
+                return caminho;
+            }
+        }
+
+        public static string CaminhoPontoWeb
+        {
+            get
+            {
+                string caminho = ConfigurationManager.AppSettings["CaminhoPontoWeb"];
+
+                if (string.IsNullOrEmpty(caminho))
+                    caminho = "https://pontowebintegracaoexterna.example";
+
+                return caminho;
+            }
+        }
+
+    }
+}
