@@ -41,5 +41,18 @@ namespace IntegracaoDalralor
             }
         }
 
+        public static string CaminhoDalralor
+        {
+            get
+            {
+                string caminho = ConfigurationManager.AppSettings["CaminhoDalralor"];
+
+                if (string.IsNullOrEmpty(caminho))
+                    caminho = "https://www.folhadalralorrh.com.br/Dalralor.WebServices.Dados/DadosFuncionarios.asmx";
+
+                return caminho;
+            }
+        }
+
     }
 }

@@ -29,7 +29,7 @@ namespace IntegracaoDalralor.Services
 
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-            var endpointAdress = new EndpointAddress(@"https://www.folhadalralorrh.com.br/Dalralor.WebServices.Dados/DadosFuncionarios.asmx");
+            var endpointAdress = new EndpointAddress(SessaoService.CaminhoDalralor);
             var dadosFuncionariosClient = new DadosFuncionariosSoapClient(new BasicHttpsBinding() { MaxReceivedMessageSize = 2147483647 }, endpointAdress);
 
             var result = await dadosFuncionariosClient.GetDadosFuncionariosAsync(authSoapHd);

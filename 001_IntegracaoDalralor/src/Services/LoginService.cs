@@ -36,5 +36,11 @@ namespace IntegracaoDalralor.Services
             config.Senha = senha;
             config.BancoIdentificador = banco.Identificador;
         }
+
+        public async Task<string> BuscarTokenAsync(string email, string senha)
+        {
+            var token = await m_requisicaoToken.BuscarTokenPorSenhaAsync(email, senha, true);
+            return token.AccessToken;
+        }
     }
 }
