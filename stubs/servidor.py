@@ -157,9 +157,9 @@ def main():
         dados = json.load(arquivo)
     porta = int(sys.argv[2]) if len(sys.argv) > 2 else 8443
     certificado, chave = os.path.join(PASTA, "cert.pem"), os.path.join(PASTA, "key.pem")
-    if not os.path.exists(certificado):
+    if not os.path.exists(certificado):  # its own subject, so that Mono's store keeps it beside older ones
         subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
-                        "-keyout", chave, "-out", certificado, "-subj", "/CN=localhost",
+                        "-keyout", chave, "-out", certificado, "-subj", f"/CN=localhost/O=stand-in {secrets.token_hex(4)}",
                         "-addext", "subjectAltName=DNS:localhost,IP:127.0.0.1"], check=True, capture_output=True)
     servidor = ThreadingHTTPServer(("127.0.0.1", porta), Servidor)
     contexto = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
