@@ -32,7 +32,17 @@ namespace IntegracaoDalralor.Services
             var endpointAdress = new EndpointAddress(SessaoService.CaminhoDalralor);
             var dadosFuncionariosClient = new DadosFuncionariosSoapClient(new BasicHttpsBinding() { MaxReceivedMessageSize = 2147483647 }, endpointAdress);
 
-            var result = await dadosFuncionariosClient.GetDadosFuncionariosAsync(authSoapHd);
+            GetDadosFuncionariosResponse result;
+            try
+            {
+                result = await dadosFuncionariosClient.GetDadosFuncionariosAsync(authSoapHd);
+                dadosFuncionariosClient.Close();
+            }
+            catch
+            {
+                dadosFuncionariosClient.Abort();
+                throw;
+            }
 
 
             var serializer = new XmlSerializer(typeof(FuncionarioResult));
