@@ -3,10 +3,10 @@
 # that what was sent to it lasts between runs. Arguments as the program's: none, enviar or receber.
 set -eu
 cd "$(dirname "$0")"
-dotnet build 001_IntegracaoDalralor/IntegracaoDalralor.csproj -nologo -v q
+dotnet build IntegracaoDalralor/IntegracaoDalralor.csproj -nologo -v q
 . stubs/servidor.sh 8443
 mkdir -p execucao
-cp -r 001_IntegracaoDalralor/bin/Debug/net48/. execucao/
+cp -r IntegracaoDalralor/bin/Debug/net48/. execucao/
 cat > execucao/IntegracaoDalralor.exe.config <<'CONFIG'
 <?xml version="1.0" encoding="utf-8"?>
 <configuration>
