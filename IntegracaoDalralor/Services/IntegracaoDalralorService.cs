@@ -30,7 +30,7 @@ namespace IntegracaoDalralor.Services
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
             var endpointAdress = new EndpointAddress(SessaoService.CaminhoDalralor);
-            var dadosFuncionariosClient = new DadosFuncionariosSoapClient(new BasicHttpsBinding() { MaxReceivedMessageSize = 2147483647 }, endpointAdress);
+            var dadosFuncionariosClient = new DadosFuncionariosSoapClient(new BasicHttpsBinding() { MaxReceivedMessageSize = int.MaxValue }, endpointAdress);
 
             GetDadosFuncionariosResponse result;
             try
