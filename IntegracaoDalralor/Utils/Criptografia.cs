@@ -12,7 +12,7 @@ namespace IntegracaoDalralor.Utils
         public static string Criptografar(string texto)
         {
             byte[] chaveArray = Encoding.UTF8.GetBytes(CHAVE);
-            byte[] textoArray = System.Text.Encoding.UTF8.GetBytes(texto);
+            byte[] textoArray = Encoding.UTF8.GetBytes(texto);
 
             TripleDES tdes = TripleDES.Create();
             SHA256 sha256 = SHA256.Create();
@@ -30,16 +30,16 @@ namespace IntegracaoDalralor.Utils
             if (string.IsNullOrEmpty(texto))
                 return "";
 
-            byte[] keyArray = Encoding.ASCII.GetBytes(CHAVE);
-            byte[] toEncryptArray = Convert.FromBase64String(texto);
+            byte[] chaveArray = Encoding.ASCII.GetBytes(CHAVE);
+            byte[] textoArray = Convert.FromBase64String(texto);
 
             TripleDES tdes = TripleDES.Create();
             SHA256 sha256 = SHA256.Create();
             tdes.Mode = CipherMode.ECB;
-            tdes.Key = sha256.ComputeHash(keyArray).Take(24).ToArray();
+            tdes.Key = sha256.ComputeHash(chaveArray).Take(24).ToArray();
 
             ICryptoTransform transform = tdes.CreateDecryptor();
-            byte[] textoDescriptografado = transform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+            byte[] textoDescriptografado = transform.TransformFinalBlock(textoArray, 0, textoArray.Length);
             return Encoding.UTF8.GetString(textoDescriptografado);
         }
     }
